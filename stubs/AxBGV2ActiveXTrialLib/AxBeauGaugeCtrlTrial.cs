@@ -34,13 +34,13 @@ namespace AxBGV2ActiveXTrialLib
                 about.StartPosition = FormStartPosition.CenterParent;
                 about.ClientSize = new Size(280, 70);
                 about.AcceptButton = about.CancelButton = ok;
-                about.Controls.Add(ok);
                 about.Controls.Add(new Label
                 {
                     Text = GetType().FullName + " " + GetType().Assembly.GetName().Version,
                     Dock = DockStyle.Fill,
                     TextAlign = ContentAlignment.MiddleCenter
                 });
+                about.Controls.Add(ok);
                 about.ShowDialog(this);
             }
         }
