@@ -9,6 +9,8 @@ namespace AxBGV2ActiveXTrialLib
 {
     public class AxBeauGaugeCtrlTrial : Control, ISupportInitialize
     {
+        private static readonly StringFormat Centered = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+
         private readonly Dictionary<string, string> elements = new Dictionary<string, string>();
 
         public AxHost.State OcxState { get; set; }
@@ -48,8 +50,7 @@ namespace AxBGV2ActiveXTrialLib
         protected override void OnPaint(PaintEventArgs e)
         {
             e.Graphics.DrawRectangle(Pens.Gray, 0, 0, Width - 1, Height - 1);
-            var centered = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
-            e.Graphics.DrawString(Text, Font, Brushes.Black, ClientRectangle, centered);
+            e.Graphics.DrawString(Text, Font, Brushes.Black, ClientRectangle, Centered);
         }
     }
 }
